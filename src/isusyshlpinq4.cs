@@ -8,10 +8,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Xml;
-using Ramco.VW.RT.Web.Core;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.Web.Core;
+using Plf.Norvano.WebCallout.Interface;
 
-using Ramco.VW.RT.State;
+using Norvano.VW.RT.State;
 
 namespace isusyshlp_
 {
@@ -27,7 +27,7 @@ namespace isusyshlp_
         /// <summary>
         /// Returns null for every control id.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl(string sControlID)
         {
             try
             {
@@ -102,7 +102,7 @@ namespace isusyshlp_
         /// <summary>
         /// Returns null for every variable name.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
+        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
         {
             try
             {
@@ -766,7 +766,7 @@ namespace isusyshlp_
         /// Returns null for every control id. sControlID is passed by ref, so a hook body could
         /// change the id the caller uses afterwards.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string,object> htContextItems,ref string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string,object> htContextItems,ref string sControlID)
         {
             try
             {
@@ -783,7 +783,7 @@ namespace isusyshlp_
         /// <summary>
         /// Hashtable twin of the hook above.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems,ref string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems,ref string sControlID)
         {
             try
             {
@@ -799,7 +799,7 @@ namespace isusyshlp_
         /// <summary>
         /// Returns null for every control id.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string,object> htContextItems,ref string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string,object> htContextItems,ref string sControlID)
         {
             try
             {
@@ -816,7 +816,7 @@ namespace isusyshlp_
         /// <summary>
         /// Hashtable twin of the hook above.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems,ref string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems,ref string sControlID)
         {
             try
             {
@@ -832,7 +832,7 @@ namespace isusyshlp_
         /// <summary>
         /// Receives the exception by ref, leaves it unchanged and returns null.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string,object> htContextItems,ref string sControlID,ref Exception exx)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string,object> htContextItems,ref string sControlID,ref Exception exx)
         {
             try
             {
@@ -849,7 +849,7 @@ namespace isusyshlp_
         /// <summary>
         /// Hashtable twin of the hook above.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems,ref string sControlID,ref Exception exx)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems,ref string sControlID,ref Exception exx)
         {
             try
             {
@@ -1163,7 +1163,7 @@ namespace isusyshlp_
         /// <summary>
         /// Overload of GetVariable with ref parameters and context items. It returns null.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref Dictionary<string,object> htContextItems)
+        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref Dictionary<string,object> htContextItems)
         {
             try
             {
@@ -1180,7 +1180,7 @@ namespace isusyshlp_
         /// <summary>
         /// Hashtable twin of the overload above.
         /// </summary>
-        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref Hashtable htContextItems)
+        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref Hashtable htContextItems)
         {
             try
             {
@@ -2369,8 +2369,8 @@ namespace isusyshlp_
                 // HttpContext.Current is null outside a request thread, and Session is null when
                 // session state is off. Either case throws here, and the empty catch below absorbs
                 // it.
-                Ramco.VW.RT.Web.Core.ISessionManager iSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage iMsg= iSessionManager.GetMessageObject ();
+                Norvano.VW.RT.Web.Core.ISessionManager iSessionManager = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                Norvano.VW.RT.Web.Core.IMessage iMsg= iSessionManager.GetMessageObject ();
                 // The arguments are passed in the order code, text, method label, an empty fourth
                 // value and the fixed string "5". Every caller in this class gets that same "5",
                 // so a different level would have to be added as a parameter.
