@@ -45,9 +45,6 @@ namespace isusyshlp_
 
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            // Declared outside the try so that the return after the block can see it. The empty
-            // string is what the caller receives when nothing assigns it.
-            string empty = "";
             try
             {
             }
@@ -61,14 +58,11 @@ namespace isusyshlp_
             }
             // The same empty string is returned for every link, item name and instance, including
             // instance numbers that are zero or negative.
-            return empty;
+            return "";
         }
 
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
-            // The default count is 1, not 0, so a caller looping over instances visits one
-            // instance even for names this class knows nothing about.
-            long num = 1L;
             try
             {
             }
@@ -80,8 +74,10 @@ namespace isusyshlp_
                 this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
-            // Returned unchanged for every link and item name, including null or empty names.
-            return num;
+            // The count is 1, not 0, for every link and item name, including null or empty names,
+            // so a caller looping over instances visits one instance even for names this class
+            // knows nothing about.
+            return 1;
         }
 
         /// <summary>
@@ -211,8 +207,6 @@ namespace isusyshlp_
         /// </summary>
         public string GetDisplayURL(string sTabName)
         {
-            // Declared before the try so that the return after the block can see it.
-            string empty = "";
             try
             {
             }
@@ -221,7 +215,7 @@ namespace isusyshlp_
                 this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
-            return empty;
+            return "";
         }
 
         /// <summary>
@@ -264,7 +258,6 @@ namespace isusyshlp_
             // This returns a boxed true for every context name, while the GetContextValue_* hooks
             // return null. A caller that casts the result to bool gets true; a cast to string
             // would throw InvalidCastException.
-            object obj2 = true;
             try
             {
             }
@@ -273,7 +266,7 @@ namespace isusyshlp_
                 this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
-            return obj2;
+            return true;
         }
 
         /// <summary>
