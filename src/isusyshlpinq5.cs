@@ -50,10 +50,10 @@ namespace isusyshlp_
             }
             catch (Exception exception)
             {
-                // string.Concat over the object array converts nInstance through ToString, and
-                // null names become empty text. For example, ("lnk1", "code", 2) gives: ep_ui_prf
+                // The concatenation converts nInstance through ToString, and null names become
+                // empty text. For example, ("lnk1", "code", 2) gives: ep_ui_prf
                 // : GetDataItem(sLinkID = "lnk1", sDataItemName = "code", nInstance = 2).
-                this.FillMessageObject(string.Concat(new object[] { "ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ")" }), "ILBO0005", exception.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
             // The same empty string is returned for every link, item name and instance, including
@@ -159,7 +159,7 @@ namespace isusyshlp_
             {
                 // The whole sValue is copied into the message text, so every byte the caller
                 // passed ends up in the session's message list.
-                this.FillMessageObject(string.Concat(new object[] { "ep_ui_prf : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance, ", sValue = \"", sValue, "\")" }), "ILBO0007", exception.Message);
+                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
@@ -245,10 +245,10 @@ namespace isusyshlp_
             }
             catch (Exception exception)
             {
-                // The value goes through string.Concat, so null becomes empty text and any other
-                // object appears as its ToString result. For example, ("mode", 3) gives:
+                // The value is concatenated, so null becomes empty text and any other object
+                // appears as its ToString result. For example, ("mode", 3) gives:
                 // sContextName = "mode", sContextValue = 3.
-                this.FillMessageObject(string.Concat(new object[] { "ep_ui_prf : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" }), "ILBO0015", exception.Message);
+                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
                 throw new Exception(exception.Message, exception);
             }
         }
