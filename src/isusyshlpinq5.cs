@@ -327,11 +327,11 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // The wrapping keeps the original exception as InnerException. Only the outer type
                 // changes.
-                throw new Exception(certainException.Message, certainException);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -345,9 +345,9 @@ namespace isusyshlp_
                 // Returns true, so construction carries on past this hook.
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                throw new Exception(certainException.Message, certainException);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -363,11 +363,11 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // No message is recorded here; the wrapped exception is the only trace of the
                 // failure.
-                throw new Exception(certainException.Message, certainException);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -378,9 +378,9 @@ namespace isusyshlp_
                 // Same result as the Dictionary overload: true, with nothing recorded on failure.
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                throw new Exception(certainException.Message, certainException);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -395,9 +395,9 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                throw new Exception(certainException.Message, certainException);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -408,9 +408,9 @@ namespace isusyshlp_
                 // Hashtable twin; keep its result identical to the Dictionary overload.
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                throw new Exception(certainException.Message, certainException);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -426,9 +426,9 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                throw new Exception(certainException.Message, certainException);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -439,9 +439,9 @@ namespace isusyshlp_
                 // Returns true. A throw here is wrapped and rethrown without a message entry.
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                throw new Exception(certainException.Message, certainException);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -460,12 +460,12 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // Every InitializeControls hook records the same text and ILBO0001, so a message
                 // cannot show whether the failure came from Start, End or the error handler.
-                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -475,10 +475,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -492,10 +492,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -505,10 +505,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -521,10 +521,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -535,10 +535,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : InitializeControls()", "ILBO0001", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -557,12 +557,12 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // ILBO0002 is shared with the ResetControls interface method, so a message does
                 // not show which of the two raised it.
-                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -572,10 +572,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -589,10 +589,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -602,10 +602,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -616,10 +616,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -630,10 +630,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ResetControls()", "ILBO0002", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -651,11 +651,11 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // All AddViewInfo hooks share ILBO0003 and the same method text.
-                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -665,10 +665,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -686,10 +686,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -700,10 +700,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -720,10 +720,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -733,10 +733,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -747,10 +747,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -761,10 +761,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : AddViewInfo()", "ILBO0003", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -785,12 +785,12 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // ILBO0004 here matches the interface GetControl; only the prefix tells the two
                 // apart.
-                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -801,10 +801,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -819,10 +819,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -833,10 +833,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -847,10 +847,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -861,10 +861,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -889,12 +889,12 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // The long nInstance is converted through string concatenation. For example,
                 // ("lnk1", "code", 3) gives: nInstance = 3)
-                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             // Empty for every link, item and instance.
@@ -909,10 +909,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return sDataItemValue;
@@ -933,10 +933,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return sDataItemValue;
@@ -950,10 +950,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return sDataItemValue;
@@ -966,10 +966,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return sDataItemValue;
@@ -982,10 +982,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return sDataItemValue;
@@ -1009,11 +1009,11 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // ILBO0006 is shared with the interface GetDataItemInstances.
-                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return nInstance;
@@ -1027,10 +1027,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return nInstance;
@@ -1050,10 +1050,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return nInstance;
@@ -1067,10 +1067,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return nInstance;
@@ -1083,10 +1083,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return nInstance;
@@ -1099,10 +1099,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
 
             return nInstance;
@@ -1128,12 +1128,12 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // The full value is copied into the message, so long or sensitive values land in
                 // the session's message list as they are.
-                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1144,10 +1144,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1166,10 +1166,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1180,10 +1180,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1198,10 +1198,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1211,10 +1211,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1235,12 +1235,12 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // Recorded under the same ILBO0008 as GetVariable(string), but with the class-name
                 // prefix.
-                this.FillMessageObject("isusyshlpinq5 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1251,10 +1251,10 @@ namespace isusyshlp_
             {
                 return null;
                 }
-            catch (Exception certainException)
+            catch (Exception exception)
                 {
-                this.FillMessageObject("isusyshlpinq5 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exception.Message);
+                throw new Exception(exception.Message, exception);
                 }
             }
 
@@ -1277,11 +1277,11 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // The message keeps the double space after sControlID's closing quote; anything
                 // that parses these messages sees that exact text.
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 // PerformTask hooks record the error and return false instead of rethrowing, so
                 // the caller sees only the false result. The details of the failure exist only in
                 // the session's message list.
@@ -1298,9 +1298,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 // Returns false rather than rethrowing, matching the Dictionary overload.
                 return false;
             }
@@ -1329,9 +1329,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 // false is the only failure signal; ISMContext, ISManager, IMsg, IHandler and
                 // IDBroker stay as received.
                 return false;
@@ -1347,9 +1347,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
 
@@ -1377,9 +1377,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 // After a failure this returns false and does not rethrow.
                 return false;
             }
@@ -1394,9 +1394,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
 
@@ -1425,9 +1425,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 // Returning false here does not alter bServiceResult.
                 return false;
             }
@@ -1441,9 +1441,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
             return true;
@@ -1471,9 +1471,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
             return true;
@@ -1486,9 +1486,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
             return true;
@@ -1510,9 +1510,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 // A throw inside the error handler is recorded and turned into false, not
                 // rethrown.
                 return false;
@@ -1527,9 +1527,9 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", certainException.Message);
+                this.FillMessageObject("isusyshlpinq5 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exception.Message);
                 return false;
             }
             return true;
@@ -1551,12 +1551,12 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // A null nodeScreenInfo makes this catch throw NullReferenceException before
                 // anything is recorded.
-                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1566,10 +1566,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1585,10 +1585,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1598,10 +1598,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1618,10 +1618,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1631,10 +1631,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1651,10 +1651,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1664,10 +1664,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1686,10 +1686,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1700,10 +1700,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1718,10 +1718,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1732,10 +1732,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1751,10 +1751,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1765,10 +1765,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1787,10 +1787,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1801,10 +1801,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1820,10 +1820,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1833,10 +1833,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1851,10 +1851,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1865,10 +1865,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1884,10 +1884,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1898,10 +1898,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess2()", "ILBO0012", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1920,10 +1920,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1934,10 +1934,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1952,10 +1952,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1965,10 +1965,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess1()", "ILBO0011", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1983,10 +1983,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -1997,10 +1997,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2016,10 +2016,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2030,10 +2030,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : PreProcess3()", "ILBO0013", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2053,10 +2053,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2067,10 +2067,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2085,10 +2085,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2099,10 +2099,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2118,10 +2118,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2132,10 +2132,10 @@ namespace isusyshlp_
             {
                 return null;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2154,12 +2154,12 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // The value is concatenated as an object: null becomes empty text and anything
                 // else appears through ToString.
-                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2169,10 +2169,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2187,10 +2187,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2200,10 +2200,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2219,10 +2219,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2233,10 +2233,10 @@ namespace isusyshlp_
             {
 
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2256,12 +2256,12 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
                 // ILBO0016 is shared with the interface GetScreenData. A null node throws here
                 // before anything is recorded.
-                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2271,10 +2271,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2290,10 +2290,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2303,10 +2303,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2323,10 +2323,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2336,10 +2336,10 @@ namespace isusyshlp_
             try
             {
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2360,11 +2360,11 @@ namespace isusyshlp_
                     try
                             {
                     }
-                    catch (Exception certainException)
+                    catch (Exception exception)
                 {
                     // A null nodeScreenInfo throws from this line before anything is recorded.
-                    this.FillMessageObject("isusyshlpinq5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017" , certainException.Message);
-                    throw new Exception(certainException.Message, certainException);
+                    this.FillMessageObject("isusyshlpinq5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017" , exception.Message);
+                    throw new Exception(exception.Message, exception);
                     }
                 }
 
@@ -2380,10 +2380,10 @@ namespace isusyshlp_
                     try
                             {
                     }
-                    catch (Exception certainException)
+                    catch (Exception exception)
                         {
-                    this.FillMessageObject("isusyshlpinq5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017" , certainException.Message);
-                    throw new Exception(certainException.Message, certainException);
+                    this.FillMessageObject("isusyshlpinq5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" , "ILBO0017" , exception.Message);
+                    throw new Exception(exception.Message, exception);
                 }
             }
 
@@ -2400,10 +2400,10 @@ namespace isusyshlp_
             try
                 {
                     }
-                catch (Exception certainException)
+                catch (Exception exception)
                     {
-                    this.FillMessageObject("isusyshlpinq5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", certainException.Message);
-                    throw new Exception(certainException.Message, certainException);
+                    this.FillMessageObject("isusyshlpinq5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exception.Message);
+                    throw new Exception(exception.Message, exception);
                 }
             }
 
@@ -2421,10 +2421,10 @@ namespace isusyshlp_
             {
                 return "";
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2439,10 +2439,10 @@ namespace isusyshlp_
             {
                 return "";
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2458,10 +2458,10 @@ namespace isusyshlp_
             {
                 return "";
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2480,10 +2480,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2498,10 +2498,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
@@ -2517,10 +2517,10 @@ namespace isusyshlp_
             {
                 return true;
             }
-            catch (Exception certainException)
+            catch (Exception exception)
             {
-                this.FillMessageObject("isusyshlpinq5 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", certainException.Message);
-                throw new Exception(certainException.Message, certainException);
+                this.FillMessageObject("isusyshlpinq5 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exception.Message);
+                throw new Exception(exception.Message, exception);
             }
         }
 
