@@ -2395,17 +2395,17 @@ namespace isusyshlp_
         /// <param name="nodeScreenInfo">XmlNode contains updated screendata that is asked for.</param>
         /// <param name="sTaskName">Task Name.</param>
         public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
-            {
+        {
             // ex is left as received; a throw here is recorded under ILBO0017.
             try
-                {
-                    }
-                catch (Exception exception)
-                    {
-                    this.FillMessageObject("isusyshlpinq5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exception.Message);
-                    throw new Exception(exception.Message, exception);
-                }
+            {
             }
+            catch (Exception exception)
+            {
+                this.FillMessageObject("isusyshlpinq5 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exception.Message);
+                throw new Exception(exception.Message, exception);
+            }
+        }
 
         #endregion
 
